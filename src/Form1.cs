@@ -34,9 +34,8 @@ namespace net2shutdowntest
         {
             // Zero entered still ticks once, giving -00:00:01, which counts as expired.
             _Duration = _Duration.Subtract(TimeSpan.FromSeconds(1d));
-            // Shows TimeSpan format, e.g. 90 minutes becomes "01:30:00" and fits the mask; 24
-            // hours or more shows a day part that does not fit it.
-            TextBox1.Text = _Duration.ToString();
+            // Shows hours in total, e.g. 25 hours becomes "25:00:00" and fits the mask.
+            TextBox1.Text = ((int)_Duration.TotalHours).ToString("00") + _Duration.ToString(@"\:mm\:ss");
             if (_Duration.TotalSeconds <= 0d)
             {
                 Timer1.Stop();

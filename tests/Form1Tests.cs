@@ -31,6 +31,7 @@ namespace net2shutdowntest.Tests
 
         [Theory]
         [InlineData("00:00:05", "00:00:04")]
+        [InlineData("25:00:03", "25:00:02")]
         public void StartCountsDownEachSecond(string time, string afterATick)
         {
             using (var form = ShowForm1())
