@@ -6,7 +6,6 @@ namespace net2shutdowntest
     using System.Diagnostics;
     using System.Windows.Forms;
     using Microsoft.VisualBasic;
-    using Microsoft.VisualBasic.CompilerServices;
     public partial class Form1
     {
 
@@ -44,23 +43,23 @@ namespace net2shutdowntest
 
             // Checks run in order, so only the first checked option acts; at most one is checked
             // since the radios share one container.
-            if ((RadioButton1.Checked & _Duration.TotalSeconds <= 0d))
+            if (RadioButton1.Checked && _Duration.TotalSeconds <= 0d)
             {
                 Process.Start("shutdown", "-s -t 00");
             }
-            else if ((RadioButton2.Checked & _Duration.TotalSeconds <= 0d))
+            else if (RadioButton2.Checked && _Duration.TotalSeconds <= 0d)
             {
                 Process.Start("shutdown", "-r -t 00");
             }
-            else if ((RadioButton3.Checked & _Duration.TotalSeconds <= 0d))
+            else if (RadioButton3.Checked && _Duration.TotalSeconds <= 0d)
             {
                 Interaction.Shell("rundll32.exe powrprof.dll,SetSuspendState", AppWinStyle.MinimizedFocus);
             }
-            else if ((RadioButton4.Checked & _Duration.TotalSeconds <= 0d))
+            else if (RadioButton4.Checked && _Duration.TotalSeconds <= 0d)
             {
                 Interaction.Shell("shutdown.exe -L -F", AppWinStyle.MinimizedFocus);
             }
-            else if ((!RadioButton1.Checked & !RadioButton2.Checked & !RadioButton3.Checked & !RadioButton4.Checked))
+            else if (!RadioButton1.Checked && !RadioButton2.Checked && !RadioButton3.Checked && !RadioButton4.Checked)
             {
                 Timer1.Enabled = false;
                 Interaction.MsgBox("ERROR:No Option Selected!");
@@ -99,7 +98,7 @@ namespace net2shutdowntest
 
         private void NotifyIcon1_Click(object sender, EventArgs e)
         {
-            NotifyIcon1.ShowBalloonTip(default);
+            NotifyIcon1.ShowBalloonTip(0);
         }
 
         private void NotifyIcon1_BalloonTipClicked(object sender, EventArgs e)
